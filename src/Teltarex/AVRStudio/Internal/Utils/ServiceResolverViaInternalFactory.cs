@@ -93,8 +93,7 @@ namespace Teltarex.AVRStudio.Internal.Utils
 		{
 			get
 			{
-				// Always throws, so callers must not read this property.
-				throw new NotImplementedException();
+				return new ToolchainService();
 			}
 		}
 
@@ -111,8 +110,7 @@ namespace Teltarex.AVRStudio.Internal.Utils
 		{
 			get
 			{
-				// Always throws, like ToolchainService.
-				throw new NotImplementedException();
+				return new FlavourContainer();
 			}
 		}
 	}
