@@ -14,11 +14,13 @@ namespace Example
 			IATServiceResolver resolver = new ServiceResolverViaInternalFactory();
 			foreach (var property in typeof(IATServiceResolver).GetProperties())
 				Console.WriteLine(property.Name + ": " + property.GetValue(resolver).GetType().FullName);
+			var recent = resolver.StartPageMRUListService;
+			var status = resolver.StatusService;
 			foreach (string path in args)
 			{
-				resolver.StartPageMRUListService.Add(path);
-				resolver.StartPageMRUListService.Remove(path);
-				resolver.StatusService.WriteOutputWindow(path);
+				recent.Add(path);
+				recent.Remove(path);
+				status.WriteOutputWindow(path);
 				Console.WriteLine(path + ": nothing recorded or shown");
 			}
 		}
