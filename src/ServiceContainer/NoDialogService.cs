@@ -15,18 +15,18 @@ namespace ServiceContainer
 		/// <summary>
 		/// Shared by both methods so each answers null, the same as no choice being made.
 		/// </summary>
-		static object noIssuesInReturningNull = null;
+		static object noChoice = null;
 
 		#endregion // Private fields
 
 		public object ShowDialog(Window owner, string text, string caption = null, IEnumerable<object> choises = null, TeltarexDialogIcons icon = TeltarexDialogIcons.None, object defaultChoise = null)
 		{
-			return noIssuesInReturningNull;
+			return noChoice;
 		}
 
 		public object ShowDialogGrouped(Window owner, string text, string dialogGroup, string caption = null, IEnumerable<object> choises = null, TeltarexDialogIcons icon = TeltarexDialogIcons.None, object defaultChoise = null)
 		{
-			return noIssuesInReturningNull;
+			return noChoice;
 		}
 	}
 }
