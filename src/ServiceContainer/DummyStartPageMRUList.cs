@@ -1,13 +1,11 @@
-using Teltarex.AVRStudio.Internal.Utils;
 using Teltarex.AVRStudio.Services.StartPage;
-using ServiceContainer;
 
 namespace ServiceContainer
 {
     /// <summary>
     /// Accepts every path and records nothing, so the start page's recent-files list never changes.
     /// </summary>
-    class DummyStartPageMRUList : Teltarex.AVRStudio.Services.StartPage.IStartPageMRUList
+    class DummyStartPageMRUList : IStartPageMRUList
     {
         public void Add(string fullPathToFile)
         {

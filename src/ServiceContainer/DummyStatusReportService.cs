@@ -1,7 +1,6 @@
 namespace ServiceContainer
 {
 	using Teltarex.AVRStudio.Services.StatusLogging.Interfaces;
-	using System.Windows.Threading;
 	using System.Windows;
 
 	/// <summary>

@@ -16,7 +16,6 @@ namespace Teltarex.AVRStudio.Internal.Utils
 	using Microsoft.VisualStudio.Shell;
 	using Microsoft.VisualStudio.Shell.Interop;
 	using ServiceContainer;
-	using System;
 	using Teltarex.AvrStudioInfoService;
 	using Teltarex.VsIde.AvrStudio.Services.ToolchainService;
 	
