@@ -12,7 +12,6 @@ namespace Teltarex.AVRStudio.Internal.Utils
 	using Teltarex.VsIde.AvrStudio.Services.DeviceService;
 	using Teltarex.VsIde.AvrStudio.Services.HelpService;
 	using Teltarex.VsIde.AvrStudio.Services.ToolService;
-	using EnvDTE;
 	using Microsoft.VisualStudio.Shell;
 	using Microsoft.VisualStudio.Shell.Interop;
 	using ServiceContainer;
@@ -28,7 +27,7 @@ namespace Teltarex.AVRStudio.Internal.Utils
 		static ServiceResolverViaInternalFactory()
 		{
 			// Runs once, before the first use of this type, and keeps nothing from the lookup.
-			DTE dte = Package.GetGlobalService(typeof(SDTE)) as DTE;
+			Package.GetGlobalService(typeof(SDTE));
 		}
 		
 		// --------------------------------------------------------------------------
